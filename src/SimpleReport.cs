@@ -1,0 +1,73 @@
+namespace MedicalBase
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using System.Windows.Forms;
+	using System.Drawing;
+	
+	
+	internal class SimpleReport : IDisposable
+	{
+		
+		private Form BrowserForm = null;
+
+		public SimpleReport()
+		{
+			BrowserForm = new Form();
+			Size objClientSize = new Size();
+			Rectangle objTMP = Screen.PrimaryScreen.WorkingArea;
+			// Client area is the work area less 10 pixels each way, e.g. 1920x1040 becomes
+			// 1910x1030.
+			objClientSize = new Size(Convert.ToInt32(objTMP.Width - 10), Convert.ToInt32(objTMP.Height - 10));
+			BrowserForm.ClientSize = objClientSize;
+			// Showing then hiding creates the window handle, so the form can host the browser
+			// later without appearing.
+			BrowserForm.Show();
+			BrowserForm.Hide();
+			return;
+		}
+
+
+		public void ShowPrintPreviewDocument(string Document)
+		{
+			WebBrowser ReportHandle = new WebBrowser();
+			// Attached before DocumentText is set, so this load's completion event is not missed.
+			ReportHandle.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Browser_DocumentCompleted);
+			ReportHandle.DocumentText = Document;
+			return;
+		}
+
+
+		private void Browser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+		{
+			((WebBrowser)sender).Parent = BrowserForm;
+			((WebBrowser)sender).ShowPrintPreviewDialog();
+			if (!((WebBrowser)sender == null))
+			{
+				((IDisposable)((WebBrowser)sender)).Dispose();
+			}
+			return;
+		}
+
+
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				if (!(BrowserForm == null))
+				{
+					((IDisposable)BrowserForm).Dispose();
+				}
+			}
+			return;
+		}
+		
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+			return;
+		}
+	}
+}
