@@ -1,7 +1,6 @@
 namespace MedicalBase
 {
 	using System;
-	using System.Runtime.InteropServices;
 	using System.Windows.Forms;
 	using System.Drawing;
 	
@@ -50,7 +49,7 @@ namespace MedicalBase
 		}
 
 
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		protected virtual void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
