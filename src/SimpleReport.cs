@@ -13,11 +13,10 @@ namespace MedicalBase
 		public SimpleReport()
 		{
 			BrowserForm = new Form();
-			Size objClientSize = new Size();
 			Rectangle objTMP = Screen.PrimaryScreen.WorkingArea;
 			// Client area is the work area less 10 pixels each way, e.g. 1920x1040 becomes
 			// 1910x1030.
-			objClientSize = new Size(Convert.ToInt32(objTMP.Width - 10), Convert.ToInt32(objTMP.Height - 10));
+			Size objClientSize = new Size(objTMP.Width - 10, objTMP.Height - 10);
 			BrowserForm.ClientSize = objClientSize;
 			// Showing then hiding creates the window handle, so the form can host the browser
 			// later without appearing.
@@ -43,7 +42,7 @@ namespace MedicalBase
 			((WebBrowser)sender).ShowPrintPreviewDialog();
 			if (!((WebBrowser)sender == null))
 			{
-				((IDisposable)((WebBrowser)sender)).Dispose();
+				((WebBrowser)sender).Dispose();
 			}
 			return;
 		}
@@ -55,7 +54,7 @@ namespace MedicalBase
 			{
 				if (!(BrowserForm == null))
 				{
-					((IDisposable)BrowserForm).Dispose();
+					BrowserForm.Dispose();
 				}
 			}
 			return;
