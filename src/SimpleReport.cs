@@ -13,10 +13,10 @@ namespace MedicalBase
 		public SimpleReport()
 		{
 			BrowserForm = new Form();
-			Rectangle objTMP = Screen.PrimaryScreen.WorkingArea;
+			Rectangle WorkArea = Screen.PrimaryScreen.WorkingArea;
 			// Client area is the work area less 10 pixels each way, e.g. 1920x1040 becomes
 			// 1910x1030.
-			Size objClientSize = new Size(objTMP.Width - 10, objTMP.Height - 10);
+			Size objClientSize = new Size(WorkArea.Width - 10, WorkArea.Height - 10);
 			BrowserForm.ClientSize = objClientSize;
 			// Showing then hiding creates the window handle, so the form can host the browser
 			// later without appearing.
@@ -28,10 +28,10 @@ namespace MedicalBase
 
 		public void ShowPrintPreviewDocument(string Document)
 		{
-			WebBrowser ReportHandle = new WebBrowser();
+			WebBrowser Browser = new WebBrowser();
 			// Attached before DocumentText is set, so this load's completion event is not missed.
-			ReportHandle.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Browser_DocumentCompleted);
-			ReportHandle.DocumentText = Document;
+			Browser.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Browser_DocumentCompleted);
+			Browser.DocumentText = Document;
 			return;
 		}
 
